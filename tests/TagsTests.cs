@@ -14,6 +14,9 @@ namespace Telbetra.Framework.Services.Tests
             Assert.Equal("server_stdrollladen", StammdatenRollladen.ServerRollladen);
             Assert.Equal("$exportuserrights", Technik.ServiceExportUserRights);
             Assert.Equal("global", ServiceConstruction.ClaGlobal);
+            Assert.Equal("korr_mass_links", StdModuleDataTransfer.DovCorrectionDimensionLeft);
+            Assert.Equal("projektverzeichnis", Technik.StvProjektverzeichnis);
+            Assert.Equal("selbstreinigend", Bereitstellung.BovSelbstreinigend);
         }
 
         [Fact]

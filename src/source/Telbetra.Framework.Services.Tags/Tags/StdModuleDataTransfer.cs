@@ -141,7 +141,7 @@ namespace Telbetra.Framework.Services.Tags
         ///<summary>Konstanten DOV_KORR_MASS_UNTEN</summary>
         public const string DovCorrectionDimensionBottom = "korr_mass_unten";
         ///<summary>Konstanten DOV_KORR_MASS_LINKS</summary>
-        public const string DovCorrectionDimensionLeft = "korr_mass_linke";
+        public const string DovCorrectionDimensionLeft = "korr_mass_links";
         ///<summary>Konstanten DOV_KORR_MASS_RECHTS</summary>
         public const string DovCorrectionDimensionRight = "korr_mass_rechts";
         ///<summary>Konstanten DOV_KORR_MASS_GRIFFSEITE</summary>

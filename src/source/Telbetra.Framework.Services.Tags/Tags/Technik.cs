@@ -97,7 +97,7 @@ namespace Telbetra.Framework.Services.Tags
         ///<summary>Konstanten STV_BELEGART</summary>
         public const string StvBelegart = "belegart";
         ///<summary>Konstanten STV_PROJEKTVERZEICHNIS</summary>
-        public const string StvProjektverzeichnis = "projekterzeichnis";
+        public const string StvProjektverzeichnis = "projektverzeichnis";
         ///<summary>Konstanten bov_WITHPROJEKTVERZ</summary>
         public const string BovWithProjektverz = "mit_projektverz";
         ///<summary>Konstanten CLA_ROLLADENSYSTEMDATEN</summary>

@@ -471,7 +471,7 @@ namespace Telbetra.Framework.Services.Tags
         public const string ClaEigenschaften = "eigenschaften";
         public const string BovWaermeschutz = "waermeschutz";
         public const string BovSonnenschutz = "sonnenschutz";
-        public const string BovSelbstreinigend = "selbsreinigend";
+        public const string BovSelbstreinigend = "selbstreinigend";
         public const string BovEntspiegelt = "entspiegelt";
         public const string BovVerspiegelt = "verspiegelt";
         public const string BovSchallschutz = "schallschutz";
