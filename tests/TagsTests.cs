@@ -7,7 +7,7 @@ namespace Telbetra.Framework.Services.Tests
     public class TagsTests
     {
         [Fact]
-        public void EachSourceFolderDeliversItsWireValues()
+        public void TagClassesDeliverTheirWireValues()
         {
             Assert.Equal("fs_assure_server_is_available", Dispatcher.ServiceAssureServerIsAvailable);
             Assert.Equal("$STDGLAS_INIT_DATARELOAD", StammdatenGlas.ServiceGlasDataReload);
