@@ -1,5 +1,3 @@
-using System.Linq;
-
 namespace Telbetra.Framework.Services.Tags
 {
     /// <summary>
